@@ -1,5 +1,6 @@
 namespace SerproWebService.Cliente.SerproWebServiceSisCsvTabelas {
     using System;
+    using SerproWebService.Cliente.SerproWebServiceSisCsv;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

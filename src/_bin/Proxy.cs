@@ -76,18 +76,6 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsvTabelas {
         public SiscsvTabelasServiceClient() {
         }
         
-        public SiscsvTabelasServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public SiscsvTabelasServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public SiscsvTabelasServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public SiscsvTabelasServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
