@@ -25,6 +25,7 @@ namespace SiscsvServidor {
 
         // Each service by the last segment of its address: the contract interface and the class that implements it.
         static readonly Dictionary<string, (Type contrato, object servico)> Servicos = new Dictionary<string, (Type, object)> {
+            ["SiscsvService"] = (typeof(SiscsvService), new SiscsvServico()),
             ["SiscsvTabelasService"] = (typeof(SiscsvTabelasService), new SiscsvTabelasServico()),
         };
 
