@@ -60,22 +60,17 @@ namespace SiscsvServidor {
                     resposta.StatusCode = 404;
                     return;
                 }
-                Message resultado;
                 try {
-                    resultado = Chamar(servico.contrato, servico.servico, contexto.Request);
-                }
-                catch (TargetInvocationException e) when (e.InnerException != null) {
-                    resultado = null;
-                    EscreverFalha(resposta, e.InnerException);
-                }
-                catch (Exception e) {
-                    resultado = null;
-                    EscreverFalha(resposta, e);
-                }
-                if (resultado != null) {
+                    Message resultado = Chamar(servico.contrato, servico.servico, contexto.Request);
                     using (XmlWriter escritor = XmlWriter.Create(resposta.OutputStream)) {
                         resultado.WriteMessage(escritor);
                     }
+                }
+                catch (TargetInvocationException e) when (e.InnerException != null) {
+                    EscreverFalha(resposta, e.InnerException);
+                }
+                catch (Exception e) {
+                    EscreverFalha(resposta, e);
                 }
             }
             finally {
