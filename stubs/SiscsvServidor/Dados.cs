@@ -115,9 +115,13 @@ namespace SiscsvServidor {
                 ?? throw Falha<SerproWebService.Cliente.SerproWebServiceSisCsv.Unauthorized>("ITL não autorizada: " + cnpjItl);
         }
 
+        // The table's entry of the code, or null.
+        public static T Procurar<T>(T[] tabela, string codigo) where T : tabelaRenavamEntity {
+            return tabela.FirstOrDefault(e => e.codigo == codigo);
+        }
+
         public static T PorCodigo<T>(T[] tabela, string codigo) where T : tabelaRenavamEntity {
-            return tabela.FirstOrDefault(e => e.codigo == codigo)
-                ?? throw Falha<NaoEncontrado>(typeof(T).Name + " não encontrado: " + codigo);
+            return Procurar(tabela, codigo) ?? throw Falha<NaoEncontrado>(typeof(T).Name + " não encontrado: " + codigo);
         }
 
         public static FaultException<T> Falha<T>(string mensagem) where T : new() {

@@ -95,7 +95,7 @@ namespace SiscsvServidor {
                 ?? contrato.GetMethods().FirstOrDefault(m => m.GetParameters()[0].ParameterType.GetFields()
                     .Any(f => f.GetCustomAttribute<MessageBodyMemberAttribute>() != null && f.Name == elemento));
             if (operacao == null) {
-                throw new FaultException<MalformedMessage>(new MalformedMessage { message = "Operação desconhecida" }, "Operação desconhecida");
+                throw Dados.Falha<MalformedMessage>("Operação desconhecida");
             }
             Type tipoPedido = operacao.GetParameters()[0].ParameterType;
             object entrada = TypedMessageConverter.Create(tipoPedido, acao, new XmlSerializerFormatAttribute()).FromMessage(mensagem.CreateMessage());

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using SerproWebService.Cliente.SerproWebServiceSisCsv;
-using Tabelas = SerproWebService.Cliente.SerproWebServiceSisCsvTabelas;
 
 namespace SiscsvServidor {
 
@@ -110,9 +109,9 @@ namespace SiscsvServidor {
             consultaPreviaResponse resposta = new consultaPreviaResponse();
             if (encontrado != null) {
                 resposta.veiculo = new veiculoResponse {
-                    codigoTipo = encontrado.CodigoTipo, descricaoTipo = Descricao(Dados.TiposVeiculo, encontrado.CodigoTipo),
-                    codigoMarcaModelo = encontrado.CodigoMarcaModelo, descricaoMarcaModelo = Descricao(Dados.MarcasModelos, encontrado.CodigoMarcaModelo),
-                    codigoCor = encontrado.CodigoCor, descricaoCor = Descricao(Dados.Cores, encontrado.CodigoCor),
+                    codigoTipo = encontrado.CodigoTipo, descricaoTipo = Dados.Procurar(Dados.TiposVeiculo, encontrado.CodigoTipo)?.descricao,
+                    codigoMarcaModelo = encontrado.CodigoMarcaModelo, descricaoMarcaModelo = Dados.Procurar(Dados.MarcasModelos, encontrado.CodigoMarcaModelo)?.descricao,
+                    codigoCor = encontrado.CodigoCor, descricaoCor = Dados.Procurar(Dados.Cores, encontrado.CodigoCor)?.descricao,
                     anoFabricacao = encontrado.AnoFabricacao, anoFabricacaoSpecified = true,
                     anoModelo = encontrado.AnoModelo, anoModeloSpecified = true };
                 resposta.indicadoresVeiculo = new indicadoresVeiculo { rouboFurto = encontrado.RouboFurto, rouboFurtoSpecified = true };
@@ -123,7 +122,7 @@ namespace SiscsvServidor {
             else if (pedido.dadosVeiculoNaoCadastradoNoRenavam != null) {
                 dadosVeiculoNaoCadastradoNoRenavam dados = pedido.dadosVeiculoNaoCadastradoNoRenavam;
                 resposta.veiculo = new veiculoResponse {
-                    codigoTipo = dados.codigoTipoVeiculo, descricaoTipo = Descricao(Dados.TiposVeiculo, dados.codigoTipoVeiculo),
+                    codigoTipo = dados.codigoTipoVeiculo, descricaoTipo = Dados.Procurar(Dados.TiposVeiculo, dados.codigoTipoVeiculo)?.descricao,
                     anoFabricacao = dados.anoFabricacao, anoFabricacaoSpecified = true,
                     anoModelo = dados.anoModelo, anoModeloSpecified = true };
             }
@@ -137,10 +136,6 @@ namespace SiscsvServidor {
             }
             resposta.diagnostico = new diagnostico { prossiga = observacoes.Count == 0, observacoes = observacoes.ToArray() };
             return new consultaPreviaResponse1 { consultaPreviaResponse = resposta };
-        }
-
-        static string Descricao(Tabelas.tabelaRenavamEntity[] tabela, string codigo) {
-            return tabela.FirstOrDefault(e => e.codigo == codigo)?.descricao;
         }
 
         // The checks of registrarCsv, that alterarCsv repeats: a chassi, and only the ITL's escopos.
