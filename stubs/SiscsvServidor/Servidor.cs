@@ -3,6 +3,7 @@
 // registered while it runs. It is not SERPRO's server: it does just enough for every client call to
 // reach a real answer or a real fault.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
@@ -28,6 +29,9 @@ namespace SiscsvServidor {
             ["SiscsvService"] = (typeof(SiscsvService), new SiscsvServico()),
             ["SiscsvTabelasService"] = (typeof(SiscsvTabelasService), new SiscsvTabelasServico()),
         };
+
+        // One converter per message contract: each one that is created builds its serializers anew.
+        static readonly ConcurrentDictionary<Type, TypedMessageConverter> Conversores = new ConcurrentDictionary<Type, TypedMessageConverter>();
 
         public static void Main(string[] args) {
             string prefixo = args.Length > 0 ? args[0] : "http://127.0.0.1:8080/";
@@ -98,9 +102,9 @@ namespace SiscsvServidor {
                 throw Dados.Falha<MalformedMessage>("Operação desconhecida");
             }
             Type tipoPedido = operacao.GetParameters()[0].ParameterType;
-            object entrada = TypedMessageConverter.Create(tipoPedido, acao, new XmlSerializerFormatAttribute()).FromMessage(mensagem.CreateMessage());
+            object entrada = Conversores.GetOrAdd(tipoPedido, t => TypedMessageConverter.Create(t, acao, new XmlSerializerFormatAttribute())).FromMessage(mensagem.CreateMessage());
             object saida = operacao.Invoke(servico, new[] { entrada });
-            return TypedMessageConverter.Create(operacao.ReturnType, "*", new XmlSerializerFormatAttribute()).ToMessage(saida, MessageVersion.Soap11);
+            return Conversores.GetOrAdd(operacao.ReturnType, t => TypedMessageConverter.Create(t, "*", new XmlSerializerFormatAttribute())).ToMessage(saida, MessageVersion.Soap11);
         }
 
         // A FaultException<T> becomes a SOAP 1.1 Fault whose detail is the T; any other exception an InternalServerError.
@@ -120,7 +124,7 @@ namespace SiscsvServidor {
                 escritor.WriteElementString("faultcode", "s:Server");
                 escritor.WriteElementString("faultstring", erro.Message);
                 escritor.WriteStartElement("detail");
-                new XmlSerializer(detalhe.GetType(), new XmlRootAttribute(detalhe.GetType().Name) { Namespace = Ns }).Serialize(escritor, detalhe);
+                new XmlSerializer(detalhe.GetType(), Ns).Serialize(escritor, detalhe);
                 escritor.WriteEndElement();
                 escritor.WriteEndElement();
                 escritor.WriteEndElement();

@@ -102,9 +102,8 @@ namespace SiscsvServidor {
                 throw Dados.Falha<MalformedMessage>("Informe o chassi ou os dados do veículo emplacado");
             }
             dadosVeiculoEmplacado emplacado = pedido.dadosVeiculoEmplacado;
-            Veiculo encontrado = emplacado != null
-                ? Dados.Veiculos.FirstOrDefault(v => v.Placa == emplacado.placa || v.Renavam == emplacado.renavam)
-                : Dados.Veiculos.FirstOrDefault(v => v.Chassi == pedido.chassi);
+            Veiculo encontrado = Dados.Veiculos.FirstOrDefault(v => emplacado != null && (v.Placa == emplacado.placa || v.Renavam == emplacado.renavam))
+                ?? Dados.Veiculos.FirstOrDefault(v => v.Chassi == pedido.chassi);
             List<string> observacoes = new List<string>();
             consultaPreviaResponse resposta = new consultaPreviaResponse();
             if (encontrado != null) {

@@ -88,6 +88,11 @@ namespace SerproWebService.Cliente.Testes {
             Assert.Contains("Chassi: 9BWZZZ377VT004251", pdf);
             Assert.Throws<FaultException<CsvNaoEncontrado>>(() => Consultar("desconhecido"));
             Assert.Throws<FaultException<CsvNaoEncontrado>>(() => cliente.consultarCsvPdf(itl, new consultaCsvRequest { identificacaoCsv = "desconhecido" }));
+            int carregados = AppDomain.CurrentDomain.GetAssemblies().Length;
+            for (int i = 0; i < 100; i++) {
+                Assert.Throws<FaultException<CsvNaoEncontrado>>(() => Consultar("desconhecido"));
+            }
+            Assert.True(AppDomain.CurrentDomain.GetAssemblies().Length - carregados < 100);
         }
 
         [Fact]
@@ -113,6 +118,9 @@ namespace SerproWebService.Cliente.Testes {
             Assert.True(conhecido.diagnostico.prossiga);
             Assert.Equal("VW/GOL 1.0", conhecido.veiculo.descricaoMarcaModelo);
             Assert.Equal(2016, conhecido.veiculo.anoModelo);
+            consultaPreviaResponse placaTrocada = cliente.consultaPrevia(itl, new consultaPreviaRequest { chassi = "9BWZZZ377VT004251",
+                dadosVeiculoEmplacado = new dadosVeiculoEmplacado { placa = "ABC1234" } });
+            Assert.Equal("VW/GOL 1.0", placaTrocada.veiculo.descricaoMarcaModelo);
             consultaPreviaResponse roubado = cliente.consultaPrevia(itl, new consultaPreviaRequest { chassi = "9BD15822786123456" });
             Assert.False(roubado.diagnostico.prossiga);
             Assert.True(roubado.indicadoresVeiculo.rouboFurto);
