@@ -18,8 +18,6 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsv {
         
         private long[] codigosEscopoInspecaoField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
-        
         public string chassi {
             get {
                 return this.chassiField;
@@ -72,31 +70,10 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsv {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged1;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -117,8 +94,6 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsv {
         private string documentoProprietarioField;
         
         private string ufField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
         
         public string placa {
             get {
@@ -160,31 +135,10 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsv {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged1;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -203,8 +157,6 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsv {
         private int anoFabricacaoField;
         
         private int anoModeloField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
         
         public string codigoTipoVeiculo {
             get {
@@ -236,31 +188,10 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsv {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged1;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -281,8 +212,6 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsv {
         private veiculoResponse veiculoField;
         
         private autorizacaoPreviaAtiva[] autorizacoesPreviasAtivasField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
         
         public diagnostico diagnostico {
             get {
@@ -325,31 +254,10 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsv {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged1;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -366,8 +274,6 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsv {
         private bool prossigaField;
         
         private string[] observacoesField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
         
         public bool prossiga {
             get {
@@ -390,31 +296,10 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsv {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged1;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -455,8 +340,6 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsv {
         private bool rouboFurtoFieldSpecified;
         
         private indicadoresSinistro sinistrosField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
         
         public bool alarme {
             get {
@@ -604,31 +487,10 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsv {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged1;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -657,8 +519,6 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsv {
         private bool indicadorTransferenciaField;
         
         private bool indicadorTransferenciaFieldSpecified;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
         
         public bool indicadorCirculacao {
             get {
@@ -744,31 +604,10 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsv {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged1;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -793,8 +632,6 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsv {
         private bool indicadorRecuperadoField;
         
         private bool indicadorRecuperadoFieldSpecified;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
         
         public bool indicadorGrandeMonta {
             get {
@@ -859,31 +696,10 @@ namespace SerproWebService.Cliente.SerproWebServiceSisCsv {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged1;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
